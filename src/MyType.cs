@@ -5,67 +5,67 @@ internal class MyType {
    public static void Main() {
       random_generator = new System.Random();
       ada_interpreter_pkg.adainit();
-      // RAPTOR-style program: menu choice in a, the two operands in b and c, the result in d. All
+      // RAPTOR-style program: the menu choice, the two operands and the result. All
       // four start at numeric 0 before any prompt.
-      numbers.value a = new numbers.value();
-      numbers.value b = new numbers.value();
-      numbers.value c = new numbers.value();
-      numbers.value d = new numbers.value();
+      numbers.value choice = new numbers.value();
+      numbers.value operand1 = new numbers.value();
+      numbers.value operand2 = new numbers.value();
+      numbers.value result = new numbers.value();
       // Each assignment takes a _deep_clone so the variable holds its own value rather than
       // sharing the one the call returned. The same pattern follows every prompt and operation.
-      a = numbers_pkg.make_value__2(0d)._deep_clone();
-      b = numbers_pkg.make_value__2(0d)._deep_clone();
-      c = numbers_pkg.make_value__2(0d)._deep_clone();
-      d = numbers_pkg.make_value__2(0d)._deep_clone();
+      choice = numbers_pkg.make_value__2(0d)._deep_clone();
+      operand1 = numbers_pkg.make_value__2(0d)._deep_clone();
+      operand2 = numbers_pkg.make_value__2(0d)._deep_clone();
+      result = numbers_pkg.make_value__2(0d)._deep_clone();
       string _temp0 = numbers_pkg.string_of(numbers_pkg.make_string_value(" INDICA QUE OPERACIÓN DESEAS REALIZAR: 1-SUMAR, 2-RESTAR, 3-DIVIDIR, 4-MULTIPLICAR "));
       // Only exact values 1 to 4 select an operation. Any other number, including 0, negatives or
       // fractions like 1.5, falls through to the "option does not exist" message without asking
       // for operands.
-      a = ada_runtime_pkg.prompt_dialog(_temp0, false)._deep_clone();
+      choice = ada_runtime_pkg.prompt_dialog(_temp0, false)._deep_clone();
       // Each branch repeats its own two prompts. Changing the operand prompts means editing all
       // four branches.
-      if (numbers_pkg.Oeq(a, numbers_pkg.make_value__2(1d))) {
+      if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(1d))) {
          {
             string _temp1 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            b = ada_runtime_pkg.prompt_dialog(_temp1, false)._deep_clone();
+            operand1 = ada_runtime_pkg.prompt_dialog(_temp1, false)._deep_clone();
             string _temp2 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            c = ada_runtime_pkg.prompt_dialog(_temp2, false)._deep_clone();
-            d = numbers_pkg.Oadd(b, c)._deep_clone();
+            operand2 = ada_runtime_pkg.prompt_dialog(_temp2, false)._deep_clone();
+            result = numbers_pkg.Oadd(operand1, operand2)._deep_clone();
             // Oadd of a string value and a number joins them for display rather than adding. With
-            // b=2 and c=3 this prints " EL RESULTADO DE TU SUMA ES: 5".
-            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU SUMA ES: "), d)));
+            // operand1=2 and operand2=3 this prints " EL RESULTADO DE TU SUMA ES: 5".
+            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU SUMA ES: "), result)));
          }
       }
-      else if (numbers_pkg.Oeq(a, numbers_pkg.make_value__2(2d))) {
+      else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(2d))) {
          {
             string _temp3 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            b = ada_runtime_pkg.prompt_dialog(_temp3, false)._deep_clone();
+            operand1 = ada_runtime_pkg.prompt_dialog(_temp3, false)._deep_clone();
             string _temp4 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            c = ada_runtime_pkg.prompt_dialog(_temp4, false)._deep_clone();
-            d = numbers_pkg.Osubtract__2(b, c)._deep_clone();
-            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU RESTA ES: "), d)));
+            operand2 = ada_runtime_pkg.prompt_dialog(_temp4, false)._deep_clone();
+            result = numbers_pkg.Osubtract__2(operand1, operand2)._deep_clone();
+            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU RESTA ES: "), result)));
          }
       }
-      else if (numbers_pkg.Oeq(a, numbers_pkg.make_value__2(3d))) {
+      else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(3d))) {
          {
             string _temp5 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            b = ada_runtime_pkg.prompt_dialog(_temp5, false)._deep_clone();
+            operand1 = ada_runtime_pkg.prompt_dialog(_temp5, false)._deep_clone();
             string _temp6 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            c = ada_runtime_pkg.prompt_dialog(_temp6, false)._deep_clone();
+            operand2 = ada_runtime_pkg.prompt_dialog(_temp6, false)._deep_clone();
             // Dividing by a second value of 0 is not checked here. What happens then is decided
             // inside numbers_pkg.Odivide.
-            d = numbers_pkg.Odivide(b, c)._deep_clone();
-            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU DIVISIÓN ES: "), d)));
+            result = numbers_pkg.Odivide(operand1, operand2)._deep_clone();
+            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU DIVISIÓN ES: "), result)));
          }
       }
-      else if (numbers_pkg.Oeq(a, numbers_pkg.make_value__2(4d))) {
+      else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(4d))) {
          {
             string _temp7 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            b = ada_runtime_pkg.prompt_dialog(_temp7, false)._deep_clone();
+            operand1 = ada_runtime_pkg.prompt_dialog(_temp7, false)._deep_clone();
             string _temp8 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            c = ada_runtime_pkg.prompt_dialog(_temp8, false)._deep_clone();
-            d = numbers_pkg.Omultiply(b, c)._deep_clone();
-            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU MULTIPLICACIIÓN ES: "), d)));
+            operand2 = ada_runtime_pkg.prompt_dialog(_temp8, false)._deep_clone();
+            result = numbers_pkg.Omultiply(operand1, operand2)._deep_clone();
+            raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU MULTIPLICACIIÓN ES: "), result)));
          }
       }
       else {
