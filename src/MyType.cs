@@ -17,19 +17,19 @@ internal class MyType {
       operand1 = numbers_pkg.make_value__2(0d)._deep_clone();
       operand2 = numbers_pkg.make_value__2(0d)._deep_clone();
       result = numbers_pkg.make_value__2(0d)._deep_clone();
-      string _temp0 = numbers_pkg.string_of(numbers_pkg.make_string_value(" INDICA QUE OPERACIÓN DESEAS REALIZAR: 1-SUMAR, 2-RESTAR, 3-DIVIDIR, 4-MULTIPLICAR "));
+      string choice_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" INDICA QUE OPERACIÓN DESEAS REALIZAR: 1-SUMAR, 2-RESTAR, 3-DIVIDIR, 4-MULTIPLICAR "));
       // Only exact values 1 to 4 select an operation. Any other number, including 0, negatives or
       // fractions like 1.5, falls through to the "option does not exist" message without asking
       // for operands.
-      choice = ada_runtime_pkg.prompt_dialog(_temp0, false)._deep_clone();
+      choice = ada_runtime_pkg.prompt_dialog(choice_prompt, false)._deep_clone();
       // Each branch repeats its own two prompts. Changing the operand prompts means editing all
       // four branches.
       if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(1d))) {
          {
-            string _temp1 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            operand1 = ada_runtime_pkg.prompt_dialog(_temp1, false)._deep_clone();
-            string _temp2 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            operand2 = ada_runtime_pkg.prompt_dialog(_temp2, false)._deep_clone();
+            string operand1_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
+            operand1 = ada_runtime_pkg.prompt_dialog(operand1_prompt, false)._deep_clone();
+            string operand2_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
+            operand2 = ada_runtime_pkg.prompt_dialog(operand2_prompt, false)._deep_clone();
             result = numbers_pkg.Oadd(operand1, operand2)._deep_clone();
             // Oadd of a string value and a number joins them for display rather than adding. With
             // operand1=2 and operand2=3 this prints " EL RESULTADO DE TU SUMA ES: 5".
@@ -38,20 +38,20 @@ internal class MyType {
       }
       else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(2d))) {
          {
-            string _temp3 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            operand1 = ada_runtime_pkg.prompt_dialog(_temp3, false)._deep_clone();
-            string _temp4 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            operand2 = ada_runtime_pkg.prompt_dialog(_temp4, false)._deep_clone();
+            string operand1_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
+            operand1 = ada_runtime_pkg.prompt_dialog(operand1_prompt, false)._deep_clone();
+            string operand2_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
+            operand2 = ada_runtime_pkg.prompt_dialog(operand2_prompt, false)._deep_clone();
             result = numbers_pkg.Osubtract__2(operand1, operand2)._deep_clone();
             raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU RESTA ES: "), result)));
          }
       }
       else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(3d))) {
          {
-            string _temp5 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            operand1 = ada_runtime_pkg.prompt_dialog(_temp5, false)._deep_clone();
-            string _temp6 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            operand2 = ada_runtime_pkg.prompt_dialog(_temp6, false)._deep_clone();
+            string operand1_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
+            operand1 = ada_runtime_pkg.prompt_dialog(operand1_prompt, false)._deep_clone();
+            string operand2_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
+            operand2 = ada_runtime_pkg.prompt_dialog(operand2_prompt, false)._deep_clone();
             // Dividing by a second value of 0 is not checked here. What happens then is decided
             // inside numbers_pkg.Odivide.
             result = numbers_pkg.Odivide(operand1, operand2)._deep_clone();
@@ -60,10 +60,10 @@ internal class MyType {
       }
       else if (numbers_pkg.Oeq(choice, numbers_pkg.make_value__2(4d))) {
          {
-            string _temp7 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
-            operand1 = ada_runtime_pkg.prompt_dialog(_temp7, false)._deep_clone();
-            string _temp8 = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
-            operand2 = ada_runtime_pkg.prompt_dialog(_temp8, false)._deep_clone();
+            string operand1_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 1 "));
+            operand1 = ada_runtime_pkg.prompt_dialog(operand1_prompt, false)._deep_clone();
+            string operand2_prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE EL VALOR 2 "));
+            operand2 = ada_runtime_pkg.prompt_dialog(operand2_prompt, false)._deep_clone();
             result = numbers_pkg.Omultiply(operand1, operand2)._deep_clone();
             raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value(" EL RESULTADO DE TU MULTIPLICACIIÓN ES: "), result)));
          }
